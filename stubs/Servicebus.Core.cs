@@ -83,7 +83,8 @@ namespace DALNOVAN.Integration.Servicebus.Core
     {
         private static readonly Lazy<CompositionContainer> Container = new Lazy<CompositionContainer>(
             () => new CompositionContainer(new AggregateCatalog(
-                Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Select(LoadableCatalog).Where(c => c != null))));
+                Directory.GetFiles(AppContext.BaseDirectory, "*.dll").Select(LoadableCatalog).Where(c => c != null)),
+                CompositionOptions.IsThreadSafe));
 
         /// <summary>
         /// The parts of one assembly of the folder; null for a file whose types can't be loaded.
