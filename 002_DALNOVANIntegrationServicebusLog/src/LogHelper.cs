@@ -67,9 +67,9 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
             // path, including when building the request throws. Callers can pass this value to
             // EndTiming without checking whether logging worked.
             timeStarted = DateTime.Now;
-            // The start time is written with the pattern "hh:mm:ss.FFF". "hh" is the 12-hour
-            // clock, so 14:05:07.120 is written as "02:05:07.12". FFF drops trailing zeros, and
-            // when the fraction is zero it drops the dot as well, giving "02:05:07".
+            // The start time is written with the pattern "HH:mm:ss.FFF". "HH" is the 24-hour
+            // clock, so 14:05:07.120 is written as "14:05:07.12". FFF drops trailing zeros, and
+            // when the fraction is zero it drops the dot as well, giving "14:05:07".
             try
             {
                 // Create the request
@@ -89,7 +89,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            crme_RelatedWebMethodName = relatedWebMethod, 
                                                            crme_Method = method, 
                                                            crme_TimeStart =
-                                                               timeStarted.ToString("hh:mm:ss.FFF"), 
+                                                               timeStarted.ToString("HH:mm:ss.FFF"), 
                                                            crme_RelatedParentId = relatedParentId, 
                                                            crme_RelatedParentEntityName = relatedParentEntityName, 
                                                            crme_RelatedParentFieldName = relatedParentFieldName, 
@@ -98,7 +98,9 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            NameofDebugSettingsField = configFieldName
                                                        };
 
-                return Guid.Empty;
+                // Sent two-way, so the new entry's id comes back for EndTiming.
+                response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.Local);
+                return response.crme_loggingId;
             }
             catch (Exception)
             {
@@ -152,9 +154,11 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            OrganizationName = org, 
                                                            UserId = userId, 
                                                            crme_loggingId = loggingId, 
-                                                           crme_TimeEnd = timeEnd.ToString("hh:mm:ss.FFF"), 
+                                                           crme_TimeEnd = timeEnd.ToString("HH:mm:ss.FFF"), 
                                                            crme_Duration = Convert.ToDecimal(ts.TotalMilliseconds)
                                                        };
+
+                UpdateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<UpdateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1334,7 +1338,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            OrganizationName = org, 
                                                            UserId = userId, 
                                                            crme_Name =
-                                                               string.Format("Fatal: {0}:{1}", "Warn in ", method), 
+                                                               string.Format("Fatal: {0}:{1}", "Fatal in ", method), 
                                                            crme_ErrorMessage = message, 
                                                            crme_Debug = false, 
                                                            crme_GranularTiming = false, 
