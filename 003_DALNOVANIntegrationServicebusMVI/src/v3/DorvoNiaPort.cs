@@ -2,7 +2,7 @@ namespace DALNOVAN.Integration.Servicebus.MVI.Services.v3 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://URL         .DNS   ", ConfigurationName="DorvoNiaPort")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://URL.DNS", ConfigurationName="DorvoNiaPort")]
     public interface DorvoNiaPort {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
