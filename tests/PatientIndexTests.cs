@@ -9,7 +9,7 @@ namespace Tests
 {
     public sealed class PatientIndexFixture : IDisposable
     {
-        public const string Address = "http://localhost:5702/psim_webservice/IdMWebService";
+        public const string Address = "http://localhost:5702/DorvoNiaPort";
 
         private readonly PatientIndexService _service = new PatientIndexService(Address);
 
@@ -34,7 +34,7 @@ namespace Tests
         private static T Message<T>(string interaction) where T : new()
         {
             dynamic message = new T();
-            message.id = new II { root = "1.2.840.114350", extension = Guid.NewGuid().ToString() };
+            message.id = new II { root = "2.16.840.1.113883.19", extension = Guid.NewGuid().ToString() };
             message.creationTime = new TS { value = "20261213120000" };
             message.interactionId = new II { root = "2.16.840.1.113883.1.6", extension = interaction };
             return message;
