@@ -112,11 +112,12 @@ namespace Tests
         }
 
         [Fact]
-        public void UnconfiguredOrganizationFails()
+        public void UnconfiguredOrganizationFailsWithItsCause()
         {
-            Assert.Throws<NullReferenceException>(() => Create(new CreateCRMLogEntryRequest { OrganizationName = "NOSUCHORG" }));
-            Assert.Throws<NullReferenceException>(() => MessagingSenderWcf.SendReceive<UpdateCRMLogEntryResponse>(
-                new UpdateCRMLogEntryRequest { OrganizationName = "NOSUCHORG", crme_loggingId = Guid.NewGuid() }, MessageProcessType.Local));
+            const string cause = "ConnectionParms was not found for OrganizationProxy NOSUCHORG";
+            Assert.Equal(cause, Assert.Throws<Exception>(() => Create(new CreateCRMLogEntryRequest { OrganizationName = "NOSUCHORG" })).Message);
+            Assert.Equal(cause, Assert.Throws<Exception>(() => MessagingSenderWcf.SendReceive<UpdateCRMLogEntryResponse>(
+                new UpdateCRMLogEntryRequest { OrganizationName = "NOSUCHORG", crme_loggingId = Guid.NewGuid() }, MessageProcessType.Local)).Message);
         }
 
         [Fact]

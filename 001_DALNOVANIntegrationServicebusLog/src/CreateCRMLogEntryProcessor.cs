@@ -26,11 +26,15 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM
             var createInCrmPipeline =
                 new Pipeline<ICreateCRMLogEntryState>().Register(new ConnectToCrmStep()).Register(new CreateinCrm());
 
-            createInCrmPipeline.Execute(state);
-
-            // Only runs if ConnectToCrmStep set the proxy; when connecting failed, that step
-            // swallows the exception and this line throws on null.
-            state.TargetOrganizationServiceProxy.Dispose();
+            try
+            {
+                createInCrmPipeline.Execute(state);
+            }
+            finally
+            {
+                // Released when a step throws too; the proxy is null when connecting failed.
+                state.TargetOrganizationServiceProxy?.Dispose();
+            }
             response.crme_loggingId = state.logId;
             }
 

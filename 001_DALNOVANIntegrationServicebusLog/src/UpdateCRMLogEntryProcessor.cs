@@ -25,9 +25,14 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM
                     var updateInCrmPipeline =
                         new Pipeline<IUpdateCRMLogEntryState>().Register(new UpdateConnectToCrmStep()).Register(new UpdateinCrm());
 
-                    updateInCrmPipeline.Execute(state);
-
-                    state.TargetOrganizationServiceProxy.Dispose();
+                    try
+                    {
+                        updateInCrmPipeline.Execute(state);
+                    }
+                    finally
+                    {
+                        state.TargetOrganizationServiceProxy?.Dispose();
+                    }
                     // Set only after Update returns without throwing.
                     response.successfulUpdate = true;
                 }

@@ -8,8 +8,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
     class ConnectToCrmStep : FilterBase<ICreateCRMLogEntryState>
     {
         /// <summary>
-        /// Any failure is logged and swallowed, so the pipeline goes on with a null proxy and the
-        /// next step throws on it.
+        /// Any failure is logged and thrown on, so the pipeline stops with its cause.
         /// </summary>
         public override void Execute(ICreateCRMLogEntryState msg)
         {
@@ -39,6 +38,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
             catch (Exception ex)
             {
                 Logger.Instance.Debug($"ConnectToCrm failed with exception: {msg.OrgName} {ex.Message}");
+                throw;
             }
         }
     }

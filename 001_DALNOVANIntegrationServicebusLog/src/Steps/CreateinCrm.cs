@@ -13,7 +13,6 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
         public override void Execute(ICreateCRMLogEntryState msg)
         {
             Condition.Requires(msg, "msg").IsNotNull();
-            // Throws NullReferenceException when the connect step failed and left the proxy unset.
             msg.TargetOrganizationServiceProxy.EnableProxyTypes(typeof(crme_person).Assembly);
             var logFields = new Entity();
 

@@ -12,8 +12,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
     class UpdateConnectToCrmStep : FilterBase<IUpdateCRMLogEntryState>
     {
         /// <summary>
-        /// Connects and then sends WhoAmI to prove the connection works; any failure is only
-        /// logged, so UpdateinCrm then meets a null or dead proxy.
+        /// Connects and then sends WhoAmI to prove the connection works; any failure is logged
+        /// and thrown on, so UpdateinCrm never meets a null or dead proxy.
         /// </summary>
         public override void Execute(IUpdateCRMLogEntryState msg)
         {
@@ -49,6 +49,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
             catch (Exception ex)
             {
                 Logger.Instance.Debug($"ConnectToCrm failed with exception: {ex.Message}");
+                throw;
             }
         }
     }

@@ -9,7 +9,6 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
         public override void Execute(IUpdateCRMLogEntryState msg)
         {
             CuttingEdge.Conditions.Condition.Requires(msg, "msg").IsNotNull();
-            // Throws when the connect step failed and left the proxy null.
             msg.TargetOrganizationServiceProxy.EnableProxyTypes(typeof(crme_person).Assembly);
 
             var logFields = new Entity();
