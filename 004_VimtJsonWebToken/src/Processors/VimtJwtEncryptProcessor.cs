@@ -69,6 +69,8 @@ namespace Vimt.JsonWebToken.Processors
                 foreach (XElement element in vistaIds)
                 {
                     string[] elementValues = element.Value.Split('-');
+                    if (elementValues.Length < 2)
+                        throw new Exception(string.Format("Vista ID {0} in SAML token is not a station number and IEN joined by a hyphen", element.Value));
                     vistaIdObjectList.Add(new { stationNumber = elementValues[0], ien = elementValues[1] });
                 }
                 #endregion
