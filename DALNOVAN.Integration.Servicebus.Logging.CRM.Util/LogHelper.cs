@@ -61,8 +61,6 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
             string relatedWebMethod, 
             out DateTime timeStarted)
         {
-            // Create crm log entry request
-            CreateCRMLogEntryResponse response = null;
             // The start time is set before the try block so the out parameter is assigned on every
             // path, including when building the request throws. Callers can pass this value to
             // EndTiming without checking whether logging worked.
@@ -99,8 +97,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                        };
 
                 // Sent two-way, so the new entry's id comes back for EndTiming.
-                response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.Local);
-                return response.crme_loggingId;
+                return MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.Local).crme_loggingId;
             }
             catch (Exception)
             {
@@ -158,7 +155,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            crme_Duration = Convert.ToDecimal(ts.TotalMilliseconds)
                                                        };
 
-                UpdateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<UpdateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                MessagingSenderWcf.SendReceive<UpdateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -206,9 +203,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                     // The message is sent one-way, so no reply is expected. Any exception from the
                     // send is caught below and discarded, so a logging failure never reaches the
                     // code being timed.
-                    CreateCRMLogEntryResponse response =
-                        MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
-                            request, MessageProcessType.OneWay);
+                    MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
+                        request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -291,9 +287,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                     // The send is one-way, and exceptions are discarded by the empty catch block.
                     // This overload never throws to its caller.
-                    CreateCRMLogEntryResponse response =
-                        MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
-                            request, MessageProcessType.OneWay);
+                    MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
+                        request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -429,7 +424,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                 // The send is one-way, and the catch below discards any failure, including a
                 // failure to build the request. An error that occurs while logging an error is
                 // therefore lost without a trace.
-                CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -482,7 +477,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                  // The send is one-way, and failures are swallowed. The entry name is "Exception:
                  // Error in :" followed by the method. For method "Save" it reads "Exception:
                  // Error in :Save".
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -629,7 +624,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                 // This overload sends the same entry as the one that takes a config field name,
                 // except that NameofDebugSettingsField is left unset. Failures are swallowed.
-                CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -676,7 +671,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The entry name is "Exception: Error in :" followed by the method. The send is
                  // one-way, and failures are swallowed.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -815,7 +810,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The send is one-way, and failures are swallowed. The name has the form
                  // "Warning: entity:method", for example "Warning: contact:Update".
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -864,7 +859,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The name has the form "Warn: Warn in :method", for example "Warn: Warn in
                  // :Update". The send is one-way, and failures are swallowed.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -935,7 +930,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            };
 
                      // The send is one-way, and any exception is discarded.
-                     CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                     MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -988,7 +983,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            };
 
                      // The send is one-way, and any exception is discarded.
-                     CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                     MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -1059,7 +1054,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                  // Info entries set crme_Debug to true, as debug entries do, while error, warning
                  // and fatal entries set it to false. The send is one-way, and failures are
                  // swallowed.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1108,7 +1103,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The name has the form "Info: Info in :method". The send is one-way, and
                  // failures are swallowed.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1180,9 +1175,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            };
 
                      // The send is one-way, and any exception is discarded.
-                     CreateCRMLogEntryResponse response =
-                         MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
-                             request, MessageProcessType.OneWay);
+                     MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
+                         request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -1235,9 +1229,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            };
 
                      // The send is one-way, and any exception is discarded.
-                     CreateCRMLogEntryResponse response =
-                         MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
-                             request, MessageProcessType.OneWay);
+                     MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
+                         request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -1305,7 +1298,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The name has the form "Fatal Error: entity:method". A fatal entry is still only
                  // a log record, and this method neither throws nor stops the caller.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1351,7 +1344,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                  // The name prefix here is "Fatal:", not the "Fatal Error:" used by the overload
                  // that takes a parent, followed by the fixed text and the method. The send is
                  // one-way, and failures are swallowed.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1420,7 +1413,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The send is one-way, and failures are swallowed. Debug entries set crme_Debug
                  // to true and carry the config field name.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1469,7 +1462,7 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
 
                  // The name has the form "Debug: Debug in :method". The send is one-way, and
                  // failures are swallowed.
-                 CreateCRMLogEntryResponse response = MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
+                 MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(request, MessageProcessType.OneWay);
             }
             catch (Exception)
             {
@@ -1542,9 +1535,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            };
 
                      // The send is one-way, and any exception is discarded.
-                     CreateCRMLogEntryResponse response =
-                         MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
-                             request, MessageProcessType.OneWay);
+                     MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
+                         request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
@@ -1597,9 +1589,8 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Util
                                                            };
 
                      // The send is one-way, and any exception is discarded.
-                     CreateCRMLogEntryResponse response =
-                         MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
-                             request, MessageProcessType.OneWay);
+                     MessagingSenderWcf.SendReceive<CreateCRMLogEntryResponse>(
+                         request, MessageProcessType.OneWay);
                 }
             }
             catch (Exception)
