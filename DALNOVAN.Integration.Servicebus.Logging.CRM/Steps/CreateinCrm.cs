@@ -82,16 +82,15 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
                 // records.
                 if (legacyIntId == null)
                 {
-                    var tempLogintegration = new crme_legacyintegrations
+                    var newLegacyIntegration = new crme_legacyintegrations
                         {
                             crme_webservicename = msg.LogRequest.crme_RelatedWebMethodName
                         };
 
-                    legacyIntId = msg.TargetOrganizationService.Create(tempLogintegration);
+                    legacyIntId = msg.TargetOrganizationService.Create(newLegacyIntegration);
                 }
 
-                var ero = new EntityReference("crme_legacyintegrations", legacyIntId.Value);
-                return ero;
+                return new EntityReference("crme_legacyintegrations", legacyIntId.Value);
 
             }
         }
