@@ -3,6 +3,7 @@ using CRM007.CRM.SDK.Core;
 using DALNOVAN.Integration.Servicebus.Core;
 using DALNOVAN.Integration.Servicebus.Logging.CRM;
 using DALNOVAN.Integration.Servicebus.Logging.CRM.Messages;
+using DALNOVAN.Integration.Servicebus.Logging.CRM.Util;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
 using Xunit;
@@ -41,7 +42,7 @@ namespace Tests
                 crme_RelatedParentId = parentId,
                 crme_RelatedParentEntityName = "contact",
                 crme_RelatedParentFieldName = "crme_contactid",
-                crme_LogLevel = 935950003,
+                crme_LogLevel = (int)LogHelper.LogLevel.Error,
                 crme_Sequence = 1,
                 crme_Duration = 12.5m,
                 crme_TimeStart = "14:05:07.12"
