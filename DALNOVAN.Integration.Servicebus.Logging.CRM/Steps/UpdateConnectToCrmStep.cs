@@ -36,11 +36,11 @@ namespace DALNOVAN.Integration.Servicebus.Logging.CRM.Steps
                 msg.TargetOrganizationService = organizationProxy;
                 msg.TargetOrganizationServiceProxy = organizationProxy;
                 //testing if organization is still alive.
-                var user = new WhoAmIRequest();
+                var whoAmIRequest = new WhoAmIRequest();
                 Logger.Instance.Debug($"Calling WhoAmIRequest");
                 // Gives a failing round trip now, before the update, so the failure is logged
                 // here.
-                var response = (WhoAmIResponse)organizationProxy.Execute(user);
+                var response = (WhoAmIResponse)organizationProxy.Execute(whoAmIRequest);
                 if (response == null)
                 {
                     throw new Exception($"WhoAmIRequest not found.");
